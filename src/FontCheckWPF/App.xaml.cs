@@ -1,0 +1,8 @@
+namespace FontCheckWPF
+{
+    using System.Windows;
+
+    public partial class App : Application
+    {
+    }
+}

@@ -1,0 +1,16 @@
+namespace FontCheckWPF
+{
+    using System.Windows;
+    using Telerik.ReportViewer.Wpf;
+
+    /// <summary>
+    /// Interaction logic for ReportViewerWindow1.xaml
+    /// </summary>
+    public partial class ReportViewerWindow1 : Window
+    {
+        public ReportViewerWindow1()
+        {
+            this.InitializeComponent();
+        }
+    }
+}
