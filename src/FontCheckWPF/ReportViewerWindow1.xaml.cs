@@ -1,7 +1,6 @@
 namespace FontCheckWPF
 {
     using System.Windows;
-    using Telerik.ReportViewer.Wpf;
 
     /// <summary>
     /// Interaction logic for ReportViewerWindow1.xaml
